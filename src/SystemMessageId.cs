@@ -1,0 +1,8 @@
+namespace RappelzServerCommon {
+
+	// id of system message to display
+	public class SystemMessageId  {
+
+
+	}
+}
