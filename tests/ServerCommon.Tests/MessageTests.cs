@@ -10,7 +10,7 @@ namespace RappelzServerCommon.Tests {
 	// Each message goes to XML and back through XmlSerializer, as the callers carry it
 	public class MessageTests {
 
-		internal static T RoundTrip<T>(T message) {
+		static T RoundTrip<T>(T message) {
 			var serializer = new XmlSerializer(typeof(T));
 			var writer = new StringWriter();
 			serializer.Serialize(writer, message);
