@@ -175,9 +175,6 @@ namespace RappelzServerCommon {
 		// This packet is needed so the monsters will function properly
 		CreatureInfo = 21,
 
-		/// <summary>
-		/// Values from here on have no explanatory comment; the names alone say what they do.
-		/// </summary>
 		ChangeCreatureCard=22,
 
 		CreateCreatureCard=23,
