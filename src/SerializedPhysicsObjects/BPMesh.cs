@@ -25,7 +25,7 @@ namespace RappelzServerCommon.SerializedPhysicsObjects {
 		public PositionData LocalScale { get; set; }
 
 		/// <summary>
-		/// Stored on its own apart from Triangles; the code shown does not keep the two in step.
+		/// Stored on its own apart from Triangles; nothing keeps the two in step.
 		/// </summary>
 		public int NumTris { get; set; }
 
